@@ -9,7 +9,7 @@ public class Program {
 	static LanguageLoader Loader = new LanguageLoader ();
 
 	static void Main (string[] args) {
-		Loader.IndexSize = 57;
+		Loader.IndexSize = 58;
 		Call ("Start");
 		Call ("Update");
 		if (args.Length > 0)

@@ -30,7 +30,7 @@ public class LanguageLoader : MonoBehaviour {
 	// Use this for initialization
 	void Start () {
 		// Every table is sized from IndexSize as set in the inspector. The fixed writes below go
-		// up to slot 56, so IndexSize must be at least 57 or Start throws
+		// up to slot 57, so IndexSize must be at least 58 or Start throws
 		// IndexOutOfRangeException. Anything larger leaves extra slots holding null strings and
 		// zero keys that Update still writes out.
 		UpdateLanguageComplete = new bool[IndexSize];
@@ -119,10 +119,9 @@ public class LanguageLoader : MonoBehaviour {
 		UN_KEY_COMMONLANG[54] = (54);
 		UN_KEY_COMMONLANG[55] = (55);
 		UN_KEY_COMMONLANG[56] = (56);
-		// Slot 56 is written twice here, so it ends up mapped to "LANG57" and no slot is mapped to
-		// "LANG56". Slots from 57 up to IndexSize - 1 keep the default 0 and write "LANG0", after
-		// slot 0 has already written it.
-		UN_KEY_COMMONLANG[56] = (57);
+		UN_KEY_COMMONLANG[57] = (57);
+		// Slots from 58 up to IndexSize - 1 keep the default 0 and write "LANG0", after slot 0 has
+		// already written it.
 		
 		USA[0] = "Play";
 		USA[1] = "Quit";
@@ -192,10 +191,7 @@ public class LanguageLoader : MonoBehaviour {
 		USA[54] = "Play";
 		USA[55] = 	"Congratulations";
 		USA[56] = "Times Up";
-		// Slot 56 is assigned twice; only this second text is kept, and it is stored under
-		// "LANG57" because of the key table above. The same applies to the Spanish and Portuguese
-		// slot 56.
-		USA[56] = "Previous Episode";
+		USA[57] = "Previous Episode";
 		
 		
 		
@@ -266,7 +262,7 @@ public class LanguageLoader : MonoBehaviour {
 		Spanish[54] = 	"Jugar";
 		Spanish[55] = 	"Enhorabuena";
 		Spanish[56] = 	"Se acabÃ³ el tiempo";
-		Spanish[56] = 	"Anterior Episodio";
+		Spanish[57] = 	"Anterior Episodio";
 		
 		
 		
@@ -336,7 +332,7 @@ public class LanguageLoader : MonoBehaviour {
 		Portuguese[54] = "Jogar";
 		Portuguese[55] = "ParabÃ©ns";
 		Portuguese[56] = "Tiempo Esgotado";
-		Portuguese[56] = "Anterior EpisÃ³dio";
+		Portuguese[57] = "Anterior EpisÃ³dio";
 		
 		// Per-line position of a dialog line within its scene. Together with SceenKey it forms the
 		// saved key, e.g. SceenKey 5 and UN_KEY 3 give "5DialogGet3". Equal pairs overwrite each

@@ -8,7 +8,7 @@ public class LanguageLoaderTests {
 
 	public LanguageLoaderTests () {
 		PlayerPrefs.DeleteAll ();
-		Loader.IndexSize = 57;
+		Loader.IndexSize = 58;
 	}
 
 	// Unity calls the private Start and Update by reflection; so do the tests.
@@ -22,6 +22,8 @@ public class LanguageLoaderTests {
 		Call ("Update");
 		Assert.Equal ("Play", PlayerPrefs.GetString ("LANG0"));
 		Assert.Equal ("Total Score", PlayerPrefs.GetString ("LANG99"));
+		Assert.Equal ("Times Up", PlayerPrefs.GetString ("LANG56"));
+		Assert.Equal ("Previous Episode", PlayerPrefs.GetString ("LANG57"));
 		Assert.StartsWith ("Yet you took the day off", PlayerPrefs.GetString ("5DialogGet3"));
 		Assert.Equal (2, PlayerPrefs.GetInt ("5CharGet1"));
 		Assert.Equal (11, PlayerPrefs.GetInt ("GetTotalDialog18"));
