@@ -627,51 +627,51 @@ public class LanguageLoader : MonoBehaviour {
 				// Both loops run for the full array length, so the language arrays must be at
 				// least as long as the key arrays, which is true here because Start sizes every
 				// array from IndexSize.
-				for (int Result=0; Result < UN_KEY_COMMONLANG.Length; Result++)
+				for (int i=0; i < UN_KEY_COMMONLANG.Length; i++)
 				{
-					PlayerPrefs.SetString ("LANG"+UN_KEY_COMMONLANG[Result].ToString (), USA[Result]);
-					UpdateLanguageComplete[Result] = true;
+					PlayerPrefs.SetString ("LANG"+UN_KEY_COMMONLANG[i].ToString (), USA[i]);
+					UpdateLanguageComplete[i] = true;
 				}
 				// The dialog loop is bounded by UN_KEY.Length rather than by the 46 filled lines.
 				// Unfilled slots write null text and speaker 0 under "0DialogGet0" and
 				// "0CharGet0".
-				for (int Result=0; Result < UN_KEY.Length; Result++)
+				for (int i=0; i < UN_KEY.Length; i++)
 				{
-					PlayerPrefs.SetString (SceenKey[Result]+"DialogGet"+UN_KEY[Result],USA_Dialogs[Result]);
-					PlayerPrefs.SetInt (SceenKey[Result]+"CharGet"+UN_KEY[Result],Character[Result]);
-					print ("Key = "+SceenKey [Result]+"DialogGet"+UN_KEY[Result]);
-					print ("Char = "+SceenKey [Result]+"CharGet"+UN_KEY[Result]+" <> Rate = "+Character[Result]);
+					PlayerPrefs.SetString (SceenKey[i]+"DialogGet"+UN_KEY[i],USA_Dialogs[i]);
+					PlayerPrefs.SetInt (SceenKey[i]+"CharGet"+UN_KEY[i],Character[i]);
+					print ("Key = "+SceenKey [i]+"DialogGet"+UN_KEY[i]);
+					print ("Char = "+SceenKey [i]+"CharGet"+UN_KEY[i]+" <> Rate = "+Character[i]);
 				}
 				break;
 				
 			case 2:
-				for (int Result=0; Result < UN_KEY_COMMONLANG.Length; Result++)
+				for (int i=0; i < UN_KEY_COMMONLANG.Length; i++)
 				{
-					PlayerPrefs.SetString ("LANG"+UN_KEY_COMMONLANG[Result].ToString (), Spanish[Result]);
-					UpdateLanguageComplete[Result] = true;
+					PlayerPrefs.SetString ("LANG"+UN_KEY_COMMONLANG[i].ToString (), Spanish[i]);
+					UpdateLanguageComplete[i] = true;
 				}
-				for (int Result=0; Result < UN_KEY.Length; Result++)
+				for (int i=0; i < UN_KEY.Length; i++)
 				{
 					// The Spanish and Portuguese dialog arrays and CH_TEM are allocated but never
 					// filled, so these keys receive nulls and zeros. They also use a different key
 					// scheme, "Dialog<position>" without a scene number, so lines from different
 					// scenes that share a position overwrite each other.
-					PlayerPrefs.SetString ("Dialogterm"+UN_KEY[Result],CH_TEM[Result].ToString ());
-					PlayerPrefs.SetString ("Dialog"+UN_KEY[Result],Spanish_Dialogs[Result]);
+					PlayerPrefs.SetString ("Dialogterm"+UN_KEY[i],CH_TEM[i].ToString ());
+					PlayerPrefs.SetString ("Dialog"+UN_KEY[i],Spanish_Dialogs[i]);
 				}
 				break;
 				
 				
 			case 3:
-				for (int Result=0; Result < UN_KEY_COMMONLANG.Length; Result++)
+				for (int i=0; i < UN_KEY_COMMONLANG.Length; i++)
 				{
-					PlayerPrefs.SetString ("LANG"+UN_KEY_COMMONLANG[Result].ToString (), Portuguese[Result]);
-					UpdateLanguageComplete[Result] = true;
+					PlayerPrefs.SetString ("LANG"+UN_KEY_COMMONLANG[i].ToString (), Portuguese[i]);
+					UpdateLanguageComplete[i] = true;
 				}
-				for (int Result=0; Result < UN_KEY.Length; Result++)
+				for (int i=0; i < UN_KEY.Length; i++)
 				{
-					PlayerPrefs.SetString ("Dialogterm"+UN_KEY[Result],CH_TEM[Result].ToString ());
-					PlayerPrefs.SetString ("Dialog"+UN_KEY[Result],Portuguese_Dialogs[Result]);
+					PlayerPrefs.SetString ("Dialogterm"+UN_KEY[i],CH_TEM[i].ToString ());
+					PlayerPrefs.SetString ("Dialog"+UN_KEY[i],Portuguese_Dialogs[i]);
 				}
 				break;
 				
