@@ -629,7 +629,7 @@ public class LanguageLoader : MonoBehaviour {
 				// array from IndexSize.
 				for (int i=0; i < UN_KEY_COMMONLANG.Length; i++)
 				{
-					PlayerPrefs.SetString ("LANG"+UN_KEY_COMMONLANG[i].ToString (), USA[i]);
+					PlayerPrefs.SetString ("LANG"+UN_KEY_COMMONLANG[i], USA[i]);
 					UpdateLanguageComplete[i] = true;
 				}
 				// The dialog loop is bounded by UN_KEY.Length rather than by the 46 filled lines.
@@ -647,7 +647,7 @@ public class LanguageLoader : MonoBehaviour {
 			case 2:
 				for (int i=0; i < UN_KEY_COMMONLANG.Length; i++)
 				{
-					PlayerPrefs.SetString ("LANG"+UN_KEY_COMMONLANG[i].ToString (), Spanish[i]);
+					PlayerPrefs.SetString ("LANG"+UN_KEY_COMMONLANG[i], Spanish[i]);
 					UpdateLanguageComplete[i] = true;
 				}
 				for (int i=0; i < UN_KEY.Length; i++)
@@ -665,7 +665,7 @@ public class LanguageLoader : MonoBehaviour {
 			case 3:
 				for (int i=0; i < UN_KEY_COMMONLANG.Length; i++)
 				{
-					PlayerPrefs.SetString ("LANG"+UN_KEY_COMMONLANG[i].ToString (), Portuguese[i]);
+					PlayerPrefs.SetString ("LANG"+UN_KEY_COMMONLANG[i], Portuguese[i]);
 					UpdateLanguageComplete[i] = true;
 				}
 				for (int i=0; i < UN_KEY.Length; i++)
